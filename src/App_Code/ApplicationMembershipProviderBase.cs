@@ -1,0 +1,8 @@
+using System.Configuration.Provider;
+
+namespace Pribelio.Model.Security
+{
+    public class ApplicationMembershipProviderBase : ProviderBase
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Pribelio.Data {
+    public class BusinessRulesBase {
+    }
+}
