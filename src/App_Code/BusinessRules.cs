@@ -7,10 +7,10 @@ namespace Pribelio.Data {
 
         public static string StartUrl {
             get {
-                HttpContext _context = HttpContext.Current;
-                string xurl = _context.Request.Headers["X-Start-Url"];
+                HttpContext context = HttpContext.Current;
+                string xurl = context.Request.Headers["X-Start-Url"];
                 if (xurl == null)
-                    xurl = _context.Request.Headers["Referer"];
+                    xurl = context.Request.Headers["Referer"];
                 if (xurl == null)
                     xurl = string.Empty;
                 return xurl;
